@@ -1,0 +1,181 @@
+using System;
+using System.Windows.Forms;
+using System.IO;
+using System.Media;
+
+namespace Time_Ex
+{
+    public partial class frmTime_Ex : Form
+    {
+        public frmTime_Ex()
+        {
+            InitializeComponent();
+        }
+
+        private void frmTime_Ex_Load(object sender, EventArgs e)
+        {
+            Toolbox.BInfo.AddBRIRITORItems(this.MainMenuStrip, "Time_Ex");
+            rbdIn.Checked = !Properties.Settings.Default.AtIn;
+            rdbAt.Checked = Properties.Settings.Default.AtIn;
+            cmbAlarmText.Text = Properties.Settings.Default.CurrentAlarmText;
+            if (Properties.Settings.Default.AlarmList != null)
+            {
+                foreach (string text in Properties.Settings.Default.AlarmList)
+                {
+                    cmbAlarmText.Items.Add(new Alarm(text));
+                }
+            }
+            timSystem_Tick(this, EventArgs.Empty);
+        }
+
+        private void frmTime_Ex_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                this.Hide();
+                e.Cancel = true;
+            }
+            else
+            {
+                System.Collections.Specialized.StringCollection strings = new System.Collections.Specialized.StringCollection();
+                foreach (object obj in cmbAlarmText.Items)
+                {
+                    strings.Add(((Alarm)obj).GetString());
+                }
+                Properties.Settings.Default.AlarmList = strings;
+            }
+        }
+
+        private void frmTime_Ex_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Properties.Settings.Default.Save();
+        }
+
+        private void frmTime_Ex_Resize(object sender, EventArgs e)
+        {
+            if (WindowState == FormWindowState.Minimized)
+            {
+                this.Hide();
+            }
+        }
+
+        private void menStart_Click(object sender, EventArgs e)
+        {
+            timAlarm.Enabled = false;
+            timAlarm.Stop();
+            DateTime dateTime = DateTime.MinValue;
+            if (rdbAt.Checked)
+            {
+                dateTime = DateTime.Today.AddHours((double)nudHours.Value).AddMinutes((double)nudMinutes.Value);
+            }
+            else
+            {
+                dateTime = DateTime.Now.AddHours((double)nudHours.Value).AddMinutes((double)nudMinutes.Value);
+            }
+            if (dateTime < DateTime.Now)
+            {
+                dateTime = dateTime.AddDays(1.0);
+            }
+            stlCurrent.Text = dateTime.ToLongTimeString();
+            nfiTray.Text = string.Format("Time_Ex : {0:T}", dateTime);
+            TimeSpan timeSpan = dateTime - DateTime.Now;
+            timAlarm.Interval = (int)timeSpan.TotalMilliseconds;
+            timAlarm.Enabled = true;
+            timAlarm.Start();
+            this.Hide();
+        }
+
+        private void menStop_Click(object sender, EventArgs e)
+        {
+            stlCurrent.Text = "00:00:00";
+            nfiTray.Text = "Time_Ex";
+            timAlarm.Enabled = false;
+            timAlarm.Stop();
+        }
+
+        private void menExit_Click(object sender, EventArgs e)
+        {
+            Application.Exit();
+        }
+
+        private void menHide_Click(object sender, EventArgs e)
+        {
+            this.Hide();
+        }
+
+        private void tsmMainWindow_Click(object sender, EventArgs e)
+        {
+            TopMost = true;
+            this.Visible = true;
+            WindowState = FormWindowState.Normal;
+            Application.DoEvents();
+            TopMost = false;
+        }
+
+        private void menOptions_Click(object sender, EventArgs e)
+        {
+            frmOptions frmOptions = new frmOptions(cmbAlarmText.Items);
+            frmOptions.ShowDialog(this);
+        }
+
+        private void menHelpindex_Click(object sender, EventArgs e)
+        {
+            Help.ShowHelp(this, Path.ChangeExtension(Application.ExecutablePath, ".chm"));
+        }
+
+        private void cmbAlarmText_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Alarm alarm = cmbAlarmText.SelectedItem as Alarm;
+            if (alarm != null && alarm.Aktiv)
+            {
+                nudHours.Value = alarm.Time.Hour;
+                nudMinutes.Value = alarm.Time.Minute;
+            }
+        }
+
+        private void cmbAlarmText_Leave(object sender, EventArgs e)
+        {
+            if (cmbAlarmText.SelectedIndex == -1)
+            {
+                string text = cmbAlarmText.Text.Trim();
+                if (Properties.Settings.Default.NewTextInquiry || MessageBox.Show(this, "Soll der Text\n\n\"" + text + "\"\n\nin der List gespeichert werden?", "Text hinzufügen", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.No)
+                {
+                    cmbAlarmText.Items.Add(new Alarm(text));
+                }
+            }
+        }
+
+        private void timSystem_Tick(object sender, EventArgs e)
+        {
+            tslSytem.Text = DateTime.Now.ToLongTimeString();
+        }
+
+        private void timAlarm_Tick(object sender, EventArgs e)
+        {
+            stlCurrent.Text = "00:00:00";
+            nfiTray.Text = "Time_Ex";
+            timAlarm.Enabled = false;
+            timAlarm.Stop();
+            frmAlarm frmAlarm = new frmAlarm((int)nudCloseBell.Value, ckbBell.Checked);
+            frmAlarm.lblText.Text = cmbAlarmText.Text;
+            if (frmAlarm.ShowDialog(this) == DialogResult.OK && frmAlarm.ckbRepeat.Checked)
+            {
+                DateTime dateTime = DateTime.Now.AddMinutes((double)frmAlarm.nudMinutes.Value);
+                stlCurrent.Text = dateTime.ToLongTimeString();
+                nfiTray.Text = string.Format("Time_Ex : {0:T}", dateTime);
+                TimeSpan timeSpan = dateTime - DateTime.Now;
+                timAlarm.Interval = (int)timeSpan.TotalMilliseconds;
+                timAlarm.Enabled = true;
+                timAlarm.Start();
+            }
+        }
+
+        private void nfiTray_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left)
+            {
+                tsmMainWindow.PerformClick();
+            }
+        }
+    }
+}
