@@ -14,7 +14,7 @@ namespace Time_Ex
 
         private void frmTime_Ex_Load(object sender, EventArgs e)
         {
-            Toolbox.BInfo.AddBRIRITORItems(this.MainMenuStrip, "Time_Ex");
+            Toolbox.BInfo.AddUBSItems(this.MainMenuStrip, "Time_Ex");
             rbdIn.Checked = !Properties.Settings.Default.AtIn;
             rdbAt.Checked = Properties.Settings.Default.AtIn;
             cmbAlarmText.Text = Properties.Settings.Default.CurrentAlarmText;
@@ -43,6 +43,7 @@ namespace Time_Ex
                     strings.Add(((Alarm)obj).GetString());
                 }
                 Properties.Settings.Default.AlarmList = strings;
+                Properties.Settings.Default.Save();
             }
         }
 

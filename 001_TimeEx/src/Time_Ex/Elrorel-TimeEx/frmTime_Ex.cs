@@ -12,7 +12,7 @@ namespace Time_Ex
 
         private void frmTime_Ex_Load(object sender, EventArgs e)
         {
-            BInfo.Info.AddUBSItems(this.MainMenuStrip);
+            Toolbox.BInfo.AddUBSItems(this.MainMenuStrip, "Time_Ex");
 
             rbdIn.Checked = !Properties.Settings.Default.AtIn;
             rdbAt.Checked = Properties.Settings.Default.AtIn;
@@ -124,7 +124,7 @@ namespace Time_Ex
 
         private void menOptions_Click(object sender, EventArgs e)
         {
-            OptionsDialog _OptionsDialog = new OptionsDialog(cmbAlarmText.Items);
+            frmOptions _OptionsDialog = new frmOptions(cmbAlarmText.Items);
             _OptionsDialog.ShowDialog(this);
         }
         
@@ -172,7 +172,7 @@ namespace Time_Ex
             timAlarm.Enabled = false;
             timAlarm.Stop();
 
-            AlarmDialog _AlarmDialog = new AlarmDialog((int) nudCloseBell.Value, ckbBell.Checked);
+            frmAlarm _AlarmDialog = new frmAlarm((int) nudCloseBell.Value, ckbBell.Checked);
             _AlarmDialog.lblText.Text = cmbAlarmText.Text;
 
             if (_AlarmDialog.ShowDialog(this) == DialogResult.OK)

@@ -139,7 +139,7 @@ namespace Time_Ex
             // 
             // menHide
             // 
-            this.menHide.Image = global::Time_Ex.Properties.Resources.WindowHide_16x16;
+            this.menHide.Image = global::Time_Ex.Properties.Resources.Hide;
             this.menHide.Name = "menHide";
             this.menHide.Size = new System.Drawing.Size(165, 22);
             this.menHide.Text = "Aus&blenden";
@@ -152,7 +152,7 @@ namespace Time_Ex
             // 
             // menClose
             // 
-            this.menClose.Image = global::Time_Ex.Properties.Resources.Close_16x16;
+            this.menClose.Image = global::Time_Ex.Properties.Resources.Exit;
             this.menClose.Name = "menClose";
             this.menClose.Size = new System.Drawing.Size(165, 22);
             this.menClose.Text = "Be&enden";
@@ -168,7 +168,7 @@ namespace Time_Ex
             // 
             // menOptions
             // 
-            this.menOptions.Image = global::Time_Ex.Properties.Resources.Options_16x16;
+            this.menOptions.Image = global::Time_Ex.Properties.Resources.Options;
             this.menOptions.Name = "menOptions";
             this.menOptions.Size = new System.Drawing.Size(124, 22);
             this.menOptions.Text = "Optionen";
@@ -184,7 +184,7 @@ namespace Time_Ex
             // 
             // menHelpindex
             // 
-            this.menHelpindex.Image = global::Time_Ex.Properties.Resources.Help_16x16;
+            this.menHelpindex.Image = global::Time_Ex.Properties.Resources.Help;
             this.menHelpindex.Name = "menHelpindex";
             this.menHelpindex.ShortcutKeys = System.Windows.Forms.Keys.F1;
             this.menHelpindex.Size = new System.Drawing.Size(146, 22);
@@ -229,7 +229,7 @@ namespace Time_Ex
             // 
             // tsbExit
             // 
-            this.tsbExit.Image = global::Time_Ex.Properties.Resources.Close_16x16;
+            this.tsbExit.Image = global::Time_Ex.Properties.Resources.Exit;
             this.tsbExit.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbExit.Name = "tsbExit";
             this.tsbExit.Size = new System.Drawing.Size(73, 22);
@@ -287,7 +287,7 @@ namespace Time_Ex
             // 
             // tsmHelpindex
             // 
-            this.tsmHelpindex.Image = global::Time_Ex.Properties.Resources.Help_16x16;
+            this.tsmHelpindex.Image = global::Time_Ex.Properties.Resources.Help;
             this.tsmHelpindex.Name = "tsmHelpindex";
             this.tsmHelpindex.Size = new System.Drawing.Size(174, 22);
             this.tsmHelpindex.Text = "Hilfe";
@@ -321,7 +321,7 @@ namespace Time_Ex
             // 
             // tsmMainWindow
             // 
-            this.tsmMainWindow.Image = global::Time_Ex.Properties.Resources.Window_16x16;
+            this.tsmMainWindow.Image = global::Time_Ex.Properties.Resources.MainWindow;
             this.tsmMainWindow.Name = "tsmMainWindow";
             this.tsmMainWindow.Size = new System.Drawing.Size(174, 22);
             this.tsmMainWindow.Text = "Fenster einblenden";
@@ -334,7 +334,7 @@ namespace Time_Ex
             // 
             // tsmOptions
             // 
-            this.tsmOptions.Image = global::Time_Ex.Properties.Resources.Options_16x16;
+            this.tsmOptions.Image = global::Time_Ex.Properties.Resources.Options;
             this.tsmOptions.Name = "tsmOptions";
             this.tsmOptions.Size = new System.Drawing.Size(174, 22);
             this.tsmOptions.Text = "Optionen";
@@ -347,7 +347,7 @@ namespace Time_Ex
             // 
             // tsmExit
             // 
-            this.tsmExit.Image = global::Time_Ex.Properties.Resources.Cancel_16x16;
+            this.tsmExit.Image = global::Time_Ex.Properties.Resources.Cancel;
             this.tsmExit.Name = "tsmExit";
             this.tsmExit.Size = new System.Drawing.Size(174, 22);
             this.tsmExit.Text = "Beenden";

@@ -207,7 +207,7 @@ namespace Time_Ex
             // 
             this.txtSoundFile.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSoundFile.DropType = Toolbox.DropType.Files;
+            this.txtSoundFile.FileDrop = true;
             this.hlpOptions.SetHelpString(this.txtSoundFile, ".Hier können Sie den Namen und das komplette Verzeichnis für eine Wave (*.wav) Da" +
                 "tei eingeben.");
             this.txtSoundFile.Location = new System.Drawing.Point(12, 25);
@@ -267,7 +267,7 @@ namespace Time_Ex
             this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnOK.Enabled = false;
             this.hlpOptions.SetHelpString(this.btnOK, "Schließt das Dialogfeld und speichert alle vorgenommenen Änderungen.");
-            this.btnOK.Image = global::Time_Ex.Properties.Resources.OK_16x16;
+            this.btnOK.Image = global::Time_Ex.Properties.Resources.OK;
             this.btnOK.Location = new System.Drawing.Point(298, 233);
             this.btnOK.Name = "btnOK";
             this.hlpOptions.SetShowHelp(this.btnOK, true);
@@ -283,7 +283,7 @@ namespace Time_Ex
             this.btnCancel.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.hlpOptions.SetHelpString(this.btnCancel, "Schließt das Dialogfeld, ohne die vorgenommenen Änderungen zu speichern.");
-            this.btnCancel.Image = global::Time_Ex.Properties.Resources.Cancel_16x16;
+            this.btnCancel.Image = global::Time_Ex.Properties.Resources.Cancel;
             this.btnCancel.Location = new System.Drawing.Point(389, 233);
             this.btnCancel.Name = "btnCancel";
             this.hlpOptions.SetShowHelp(this.btnCancel, true);
@@ -297,7 +297,7 @@ namespace Time_Ex
             this.btnTextEdit.Enabled = false;
             this.hlpOptions.SetHelpString(this.btnTextEdit, "Wählen Sie in der Liste der Alarmtexte einen Eintag aus und dann diesen Schalter " +
                 "um ihn zu bearbeiten.");
-            this.btnTextEdit.Image = global::Time_Ex.Properties.Resources.RecordEdit_16x16;
+            this.btnTextEdit.Image = global::Time_Ex.Properties.Resources.Properties;
             this.btnTextEdit.Location = new System.Drawing.Point(354, 148);
             this.btnTextEdit.Name = "btnTextEdit";
             this.hlpOptions.SetShowHelp(this.btnTextEdit, true);
@@ -311,7 +311,7 @@ namespace Time_Ex
             // 
             this.btnTextDelete.Enabled = false;
             this.hlpOptions.SetHelpString(this.btnTextDelete, "Wählen Sie diesen Schalter um Alarmtext zu löschen.");
-            this.btnTextDelete.Image = global::Time_Ex.Properties.Resources.RecordDelete_16x16;
+            this.btnTextDelete.Image = global::Time_Ex.Properties.Resources.RecordDelete;
             this.btnTextDelete.Location = new System.Drawing.Point(106, 148);
             this.btnTextDelete.Name = "btnTextDelete";
             this.hlpOptions.SetShowHelp(this.btnTextDelete, true);
@@ -324,7 +324,7 @@ namespace Time_Ex
             // btnTextAdd
             // 
             this.hlpOptions.SetHelpString(this.btnTextAdd, "Wählen Sie diesen Schalter um einen Alarmtext hinzuzufügen.");
-            this.btnTextAdd.Image = global::Time_Ex.Properties.Resources.RecordNew_16x16;
+            this.btnTextAdd.Image = global::Time_Ex.Properties.Resources.RecordAdd;
             this.btnTextAdd.Location = new System.Drawing.Point(15, 148);
             this.btnTextAdd.Name = "btnTextAdd";
             this.hlpOptions.SetShowHelp(this.btnTextAdd, true);

@@ -73,7 +73,7 @@ namespace Time_Ex
 
         private void btnTextAdd_Click(object sender, EventArgs e)
         {
-            var frm = new AlarmTextDialog(this.lsvAlarmTexts, null);
+            var frm = new frmAlarmText(this.lsvAlarmTexts, null);
             frm.ShowDialog(this);
         }
 
@@ -93,7 +93,7 @@ namespace Time_Ex
         {
             if (this.lsvAlarmTexts.SelectedIndices.Count != 0)
             {
-                var frm = new AlarmTextDialog(this.lsvAlarmTexts, this.lsvAlarmTexts.FocusedItem);
+                var frm = new frmAlarmText(this.lsvAlarmTexts, this.lsvAlarmTexts.FocusedItem);
                 frm.ShowDialog(this);
             }
         }
@@ -176,7 +176,7 @@ namespace Time_Ex
                 foreach (ListViewItem item in this.lsvAlarmTexts.Items)
                 {
                     Alarm Alarm = new Alarm(item.Text,
-                        new AlarmTime(item.SubItems[1].Text), item.Checked);
+                        new Alarm.AlarmTime(item.SubItems[1].Text), item.Checked);
                     this._alarmList.Add(Alarm);
                 }
             }
