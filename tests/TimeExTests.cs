@@ -32,6 +32,23 @@ namespace Tests
             return Find<StatusStrip>(_main, "stsStatus").Items[name].Text;
         }
 
+        private void Options(Action<Form> action)
+        {
+            WhenShown("frmOptions", options => { action(options); options.Close(); });
+            Menu(_main, "menOptions").PerformClick();
+        }
+
+        private static void AddText(Form options, string text)
+        {
+            Find<TabControl>(options, "tbcOptions").SelectedIndex = 1;
+            WhenShown("frmAlarmText", dialog =>
+            {
+                Find<TextBox>(dialog, "txtText").Text = text;
+                Find<BButton>(dialog, "btnOK").PerformClick();
+            });
+            Find<BButton>(options, "btnTextAdd").PerformClick();
+        }
+
         [Test]
         public void MainWindow_ShowsToolboxItemsAndTheInfoBox()
         {
@@ -77,6 +94,7 @@ namespace Tests
             Find<ComboBox>(_main, "cmbAlarmText").Text = "Aufstehen";
             string text = null;
             WhenShown("frmAlarm", alarm => text = ((frmAlarm)alarm).lblText.Text);
+            _main.Hide();
             Call(_main, "timAlarm_Tick", EventArgs.Empty);
             Assert.AreEqual("Aufstehen", text);
             DateTime wake = DateTime.Parse(Status("stlCurrent"));
@@ -97,9 +115,8 @@ namespace Tests
         public void Options_AddAndEditATextThroughTheAlarmTextDialog()
         {
             ListView list = null;
-            WhenShown("frmOptions", options =>
+            Options(options =>
             {
-                Find<TabControl>(options, "tbcOptions").SelectedIndex = 1;
                 list = Find<ListView>(options, "lsvAlarmTexts");
                 WhenShown("frmAlarmText", dialog =>
                 {
@@ -109,6 +126,7 @@ namespace Tests
                     Find<CheckBox>(dialog, "ckbAktiv").Checked = true;
                     Find<BButton>(dialog, "btnOK").PerformClick();
                 });
+                Find<TabControl>(options, "tbcOptions").SelectedIndex = 1;
                 Find<BButton>(options, "btnTextAdd").PerformClick();
                 list.Items[0].Selected = list.Items[0].Focused = true;
                 WhenShown("frmAlarmText", dialog =>
@@ -125,13 +143,53 @@ namespace Tests
                     Find<BButton>(dialog, "btnCancel").PerformClick();
                 });
                 Find<BButton>(options, "btnTextEdit").PerformClick();
-                options.Close();
             });
-            Menu(_main, "menOptions").PerformClick();
             Assert.AreEqual(1, list.Items.Count);
             Assert.AreEqual("Kaffee", list.Items[0].Text);
             Assert.AreEqual("06:30", list.Items[0].SubItems[1].Text);
             Assert.IsFalse(list.Items[0].Checked);
+        }
+
+        [Test]
+        public void Options_AListChangeEnablesOkAndReachesTheMainWindow()
+        {
+            Options(options =>
+            {
+                Assert.IsFalse(Find<BButton>(options, "btnOK").Enabled);
+                AddText(options, "Aufstehen");
+                Find<BButton>(options, "btnOK").PerformClick();
+            });
+            Assert.AreEqual("Aufstehen", Find<ComboBox>(_main, "cmbAlarmText").Items[0].ToString());
+        }
+
+        [Test]
+        public void Options_ShowsTheMainWindowsListOnEveryVisit()
+        {
+            Find<ComboBox>(_main, "cmbAlarmText").Items.Add(new Alarm("Kaffee"));
+            Options(options => { AddText(options, "Aufstehen"); Find<BButton>(options, "btnOK").PerformClick(); });
+            string[] shown = null;
+            Options(options =>
+            {
+                ListView list = Find<ListView>(options, "lsvAlarmTexts");
+                shown = new string[] { list.Items[0].Text, list.Items[1].Text };
+            });
+            CollectionAssert.AreEqual(new string[] { "Kaffee", "Aufstehen" }, shown);
+        }
+
+        [Test]
+        public void Options_KeepsTheSoundFileChoice()
+        {
+            Options(options =>
+            {
+                Find<TabControl>(options, "tbcOptions").SelectedIndex = 2;
+                Find<BTextBox>(options, "txtSoundFile").Text = "/tmp/wecker.wav";
+                Find<RadioButton>(options, "rdbBeepFile").Checked = true;
+                Find<BButton>(options, "btnOK").PerformClick();
+            });
+            bool fileChosen = false;
+            Options(options => fileChosen = Find<RadioButton>(options, "rdbBeepFile").Checked);
+            Assert.AreEqual(1, Settings["Sound"]);
+            Assert.IsTrue(fileChosen);
         }
 
         [Test]

@@ -202,6 +202,7 @@ namespace Time_Ex
       this.lsvAlarmTexts.UseCompatibleStateImageBehavior = false;
       this.lsvAlarmTexts.View = System.Windows.Forms.View.Details;
       this.lsvAlarmTexts.SelectedIndexChanged += new System.EventHandler(this.lsvAlarmTexts_SelectedIndexChanged);
+      this.lsvAlarmTexts.ItemChecked += new System.Windows.Forms.ItemCheckedEventHandler(this.Item_Changed);
       // 
       // clhText
       // 
@@ -282,6 +283,7 @@ namespace Time_Ex
       this.rdbBeepFile.Text = "Sound&datei";
       this.rdbBeepFile.UseVisualStyleBackColor = true;
       this.rdbBeepFile.CheckedChanged += new System.EventHandler(this.rdbBeepFile_CheckedChanged);
+      this.rdbBeepFile.CheckedChanged += new System.EventHandler(this.Item_Changed);
       // 
       // rdbBeepSystem
       // 

@@ -64,7 +64,7 @@ namespace Time_Ex
       get
       {
         // soll die Sounddatei verwendet werden?
-        if (rdbBeepFile.Checked) return 0; else return 1;
+        if (rdbBeepFile.Checked) return 1; else return 0;
       } // Beep
     }
 
@@ -83,15 +83,15 @@ namespace Time_Ex
       ckbSaveRect.Checked = Settings.Default.SaveWindowPos;
       ckbNewTextInquiry.Checked = Settings.Default.NewTextInquiry;
       // soll Alarmliste eingetragen werden
-      if (Settings.Default.AlarmList != null)
+      if (_alarmList != null)
       {
         // für jeden Eintrag
         List<string> allItems = new List<string>();
         Alarm al;
-        foreach (string pAlarm in Settings.Default.AlarmList)
+        foreach (Alarm pAlarm in _alarmList)
         {
-          // Alarm erstellen
-          al = new Alarm(pAlarm);
+          // Alarm übernehmen
+          al = pAlarm;
           // und zur Liste hinzufügen
           lsvAlarmTexts.Items.Add(new ListViewItem(new string[] { al.Text, al.GetTime() })).Checked = al.Aktiv;
           allItems.Add(al.GetString());
@@ -103,6 +103,7 @@ namespace Time_Ex
       rdbBeepSystem.Checked = Settings.Default.Sound == 0;
       rdbBeepFile.Checked = Settings.Default.Sound == 1;
       txtSoundFile.Text = Settings.Default.SoundFile;
+      Item_Changed(sender, e);
     } // frmOptions_Load
 
     /// <summary>
@@ -117,6 +118,7 @@ namespace Time_Ex
 
       // Dialogfeld zur Eingabe der Daten aufrufen
       dlgAlarmText.ShowDialog(this);
+      Item_Changed(sender, e);
     } // btnTextAdd_Click
 
     /// <summary>
@@ -136,6 +138,7 @@ namespace Time_Ex
         ) == DialogResult.Yes)
         {
           lsvAlarmTexts.FocusedItem.Remove();
+          Item_Changed(sender, e);
         }
       }
     } // btnTextDelete_Click
@@ -155,6 +158,7 @@ namespace Time_Ex
 
         // Dialogfeld zur Eingabe der Daten aufrufen
         dlgAlarmText.ShowDialog(this);
+        Item_Changed(sender, e);
       }
     } // btnTextEdit_Click
 
