@@ -197,11 +197,35 @@ namespace Tests
         {
             Find<NumericUpDown>(_main, "nudHours").Value = 7;
             Find<ComboBox>(_main, "cmbAlarmText").Items.Add(new Alarm("Aufstehen|07:15|True"));
+            Exit();
+            Assert.AreEqual(7m, Settings["Hour"]);
+            Assert.AreEqual("Aufstehen|07:15|True", ((StringCollection)Settings["AlarmList"])[0]);
+        }
+
+        private void Exit()
+        {
             _main.GetType().GetMethod("frmTime_Ex_FormClosing", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                 .Invoke(_main, new object[] { _main, new FormClosingEventArgs(CloseReason.ApplicationExitCall, false) });
             Settings.Reload();
-            Assert.AreEqual(7m, Settings["Hour"]);
-            Assert.AreEqual("Aufstehen|07:15|True", ((StringCollection)Settings["AlarmList"])[0]);
+        }
+
+        [Test]
+        public void Exit_KeepsTheWindowPositionWhenTheOptionIsSet()
+        {
+            Settings["SaveWindowPos"] = true;
+            _main.Location = new System.Drawing.Point(123, 77);
+            Exit();
+            using (frmTime_Ex next = new frmTime_Ex())
+            {
+                next.Show();
+                Assert.AreEqual(new System.Drawing.Point(123, 77), next.Location);
+            }
+            Settings["SaveWindowPos"] = false;
+            using (frmTime_Ex next = new frmTime_Ex())
+            {
+                next.Show();
+                Assert.AreNotEqual(new System.Drawing.Point(123, 77), next.Location);
+            }
         }
 
         [Test]

@@ -25,6 +25,10 @@ namespace Time_Ex
                     cmbAlarmText.Items.Add(new Alarm(text));
                 }
             }
+            if (Properties.Settings.Default.SaveWindowPos)
+            {
+                Location = Properties.Settings.Default.WindowPosition;
+            }
             timSystem_Tick(this, EventArgs.Empty);
         }
 
@@ -43,6 +47,10 @@ namespace Time_Ex
                     strings.Add(((Alarm)obj).GetString());
                 }
                 Properties.Settings.Default.AlarmList = strings;
+                if (Properties.Settings.Default.SaveWindowPos)
+                {
+                    Properties.Settings.Default.WindowPosition = Location;
+                }
                 Properties.Settings.Default.Save();
             }
         }
