@@ -229,6 +229,13 @@ namespace Tests
         }
 
         [Test]
+        public void Build_PutsTheHelpBesideTheProgram()
+        {
+            string program = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../001_TimeEx/src/bin/Debug/Time_Ex.exe");
+            Assert.IsTrue(System.IO.File.Exists(System.IO.Path.ChangeExtension(program, ".chm")));
+        }
+
+        [Test]
         public void Alarm_ReadsASavedEntryAndWritesItBackTheSame()
         {
             Alarm alarm = new Alarm("Aufstehen|06:05|True");
