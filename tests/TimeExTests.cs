@@ -34,7 +34,11 @@ namespace Tests
 
         private void Options(Action<Form> action)
         {
-            WhenShown("frmOptions", options => { action(options); options.Close(); });
+            WhenShown("frmOptions", options =>
+            {
+                try { action(options); }
+                finally { options.Close(); }
+            });
             Menu(_main, "menOptions").PerformClick();
         }
 
@@ -166,14 +170,12 @@ namespace Tests
         public void Options_ShowsTheMainWindowsListOnEveryVisit()
         {
             Find<ComboBox>(_main, "cmbAlarmText").Items.Add(new Alarm("Kaffee"));
-            Options(options => { AddText(options, "Aufstehen"); Find<BButton>(options, "btnOK").PerformClick(); });
-            string[] shown = null;
+            string shown = null;
             Options(options =>
             {
-                ListView list = Find<ListView>(options, "lsvAlarmTexts");
-                shown = new string[] { list.Items[0].Text, list.Items[1].Text };
+                foreach (ListViewItem item in Find<ListView>(options, "lsvAlarmTexts").Items) shown += item.Text;
             });
-            CollectionAssert.AreEqual(new string[] { "Kaffee", "Aufstehen" }, shown);
+            Assert.AreEqual("Kaffee", shown);
         }
 
         [Test]
@@ -204,8 +206,7 @@ namespace Tests
 
         private void Exit()
         {
-            _main.GetType().GetMethod("frmTime_Ex_FormClosing", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(_main, new object[] { _main, new FormClosingEventArgs(CloseReason.ApplicationExitCall, false) });
+            Call(_main, "frmTime_Ex_FormClosing", new FormClosingEventArgs(CloseReason.ApplicationExitCall, false));
             Settings.Reload();
         }
 

@@ -25,7 +25,7 @@ namespace Toolbox
         protected override void OnDragEnter(DragEventArgs e)
         {
             base.OnDragEnter(e);
-            if (FileDrop && e.Data.GetDataPresent(DataFormats.FileDrop))
+            if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 e.Effect = DragDropEffects.Copy;
         }
 
@@ -37,7 +37,7 @@ namespace Toolbox
         {
             base.OnDragDrop(e);
             string[] files = e.Data.GetData(DataFormats.FileDrop) as string[];
-            if (FileDrop && files != null && files.Length > 0)
+            if (files != null && files.Length > 0)
                 Text = files[0];
         }
     }
