@@ -202,6 +202,7 @@ namespace Tests
             Exit();
             Assert.AreEqual(7m, Settings["Hour"]);
             Assert.AreEqual("Aufstehen|07:15|True", ((StringCollection)Settings["AlarmList"])[0]);
+            Assert.IsFalse(((NotifyIcon)Field(_main, "nfiTray")).Visible);
         }
 
         private void Exit()

@@ -52,6 +52,7 @@ namespace Time_Ex
                     Properties.Settings.Default.WindowPosition = Location;
                 }
                 Properties.Settings.Default.Save();
+                nfiTray.Visible = false;
             }
         }
 
