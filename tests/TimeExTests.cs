@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Specialized;
+using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
 using Time_Ex;
@@ -119,6 +120,7 @@ namespace Tests
         public void Options_AddAndEditATextThroughTheAlarmTextDialog()
         {
             ListView list = null;
+            string shown = null;
             Options(options =>
             {
                 list = Find<ListView>(options, "lsvAlarmTexts");
@@ -143,11 +145,14 @@ namespace Tests
                 Find<BButton>(options, "btnTextEdit").PerformClick();
                 WhenShown("frmAlarmText", dialog =>
                 {
+                    shown = Find<TextBox>(dialog, "txtText").Text;
                     Find<TextBox>(dialog, "txtText").Text = "verworfen";
                     Find<BButton>(dialog, "btnCancel").PerformClick();
                 });
-                Find<BButton>(options, "btnTextEdit").PerformClick();
+                // a double click on the entry edits it, as the list's help text says
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
             });
+            Assert.AreEqual("Kaffee", shown);
             Assert.AreEqual(1, list.Items.Count);
             Assert.AreEqual("Kaffee", list.Items[0].Text);
             Assert.AreEqual("06:30", list.Items[0].SubItems[1].Text);

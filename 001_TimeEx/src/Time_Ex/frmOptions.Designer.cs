@@ -203,6 +203,7 @@ namespace Time_Ex
       this.lsvAlarmTexts.View = System.Windows.Forms.View.Details;
       this.lsvAlarmTexts.SelectedIndexChanged += new System.EventHandler(this.lsvAlarmTexts_SelectedIndexChanged);
       this.lsvAlarmTexts.ItemChecked += new System.Windows.Forms.ItemCheckedEventHandler(this.Item_Changed);
+      this.lsvAlarmTexts.DoubleClick += new System.EventHandler(this.btnTextEdit_Click);
       // 
       // clhText
       // 
