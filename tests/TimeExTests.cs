@@ -117,6 +117,20 @@ namespace Tests
         }
 
         [Test]
+        public void AlarmText_LeavingTheBoxKeepsANewTextOnce()
+        {
+            Settings["NewTextInquiry"] = true;
+            ComboBox box = Find<ComboBox>(_main, "cmbAlarmText");
+            Call(_main, "cmbAlarmText_Leave", EventArgs.Empty);
+            Assert.AreEqual(0, box.Items.Count);
+            box.Text = "Aufstehen";
+            Call(_main, "cmbAlarmText_Leave", EventArgs.Empty);
+            Call(_main, "cmbAlarmText_Leave", EventArgs.Empty);
+            Assert.AreEqual(1, box.Items.Count);
+            Assert.AreEqual("Aufstehen", box.Items[0].ToString());
+        }
+
+        [Test]
         public void Options_AddAndEditATextThroughTheAlarmTextDialog()
         {
             ListView list = null;

@@ -137,7 +137,7 @@ namespace Time_Ex
                             MessageBoxIcon.Question, MessageBoxDefaultButton.Button2
         ) == DialogResult.Yes)
         {
-          lsvAlarmTexts.FocusedItem.Remove();
+          lsvAlarmTexts.SelectedItems[0].Remove();
           Item_Changed(sender, e);
         }
       }
@@ -154,7 +154,7 @@ namespace Time_Ex
       if (lsvAlarmTexts.SelectedIndices.Count > 0)
       {
         // Dialogfeld zur Bearbeitung der Daten erstellen
-        frmAlarmText dlgAlarmText = new frmAlarmText(lsvAlarmTexts, lsvAlarmTexts.FocusedItem);
+        frmAlarmText dlgAlarmText = new frmAlarmText(lsvAlarmTexts, lsvAlarmTexts.SelectedItems[0]);
 
         // Dialogfeld zur Eingabe der Daten aufrufen
         dlgAlarmText.ShowDialog(this);

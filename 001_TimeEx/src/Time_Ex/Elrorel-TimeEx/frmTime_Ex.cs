@@ -146,7 +146,7 @@ namespace Time_Ex
 
         private void cmbAlarmText_Leave(object sender, EventArgs e)
         {
-            if (cmbAlarmText.SelectedIndex == -1)
+            if (cmbAlarmText.SelectedIndex == -1 && cmbAlarmText.Text.Trim().Length > 0 && cmbAlarmText.FindStringExact(cmbAlarmText.Text.Trim()) == -1)
             {
                 string _AlarmText = cmbAlarmText.Text.Trim();
 
@@ -191,6 +191,7 @@ namespace Time_Ex
                     timAlarm.Start();
                 }
             }
+            _AlarmDialog.Dispose();
         }
 
         private void niTray_MouseDoubleClick(object sender, MouseEventArgs e)

@@ -40,7 +40,7 @@ namespace Time_Ex
         {
             get
             {
-                return this.rdbBeepFile.Checked ? 0 : 1;
+                return this.rdbBeepFile.Checked ? 1 : 0;
             }
         }
 		#endregion
@@ -84,7 +84,7 @@ namespace Time_Ex
                 if (MessageBox.Show(this, "Wollen Sie den Eintrag wirklich löschen?", "Löschen",
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
-                    lsvAlarmTexts.FocusedItem.Remove();
+                    lsvAlarmTexts.SelectedItems[0].Remove();
                 }
             }
         }
@@ -93,7 +93,7 @@ namespace Time_Ex
         {
             if (this.lsvAlarmTexts.SelectedIndices.Count != 0)
             {
-                var frm = new frmAlarmText(this.lsvAlarmTexts, this.lsvAlarmTexts.FocusedItem);
+                var frm = new frmAlarmText(this.lsvAlarmTexts, this.lsvAlarmTexts.SelectedItems[0]);
                 frm.ShowDialog(this);
             }
         }
