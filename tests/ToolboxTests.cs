@@ -7,6 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using NUnit.Framework;
 using Toolbox;
+using alrilio.galnoRo.Controls;
 
 namespace Tests
 {
@@ -23,10 +24,32 @@ namespace Tests
             CollectionAssert.AreEqual(new[] { "a", "b" }, BString.Split("a;;b", ';', StringSplitOptions.RemoveEmptyEntries));
             CollectionAssert.AreEqual(new[] { "a", "b" }, BString.Split("a<>b", "<>"));
             Assert.AreEqual("bc", BString.SubString("abc", 1, 10));
+            Assert.AreEqual("", BString.SubString("abc", 5, 2));
             Assert.IsTrue(BString.IsEqual("Wecker", "WECKER"));
             Assert.Less(BString.Compare("apfel", "Birne"), 0);
             Assert.AreEqual("cba", BString.Reverse("abc"));
             Assert.AreEqual("ababab", BString.Repeat("ab", 3));
+        }
+
+        [Test]
+        public void BTabControl_AnswersTheTabSizeMessageOnlyWhenItsButtonsAreHidden()
+        {
+            using (BTabControl tabs = new BTabControl())
+            {
+                Assert.AreEqual(IntPtr.Zero, AdjustRect(tabs));
+                tabs.TabButtonsVisible = false;
+                Assert.AreEqual((IntPtr)1, AdjustRect(tabs));
+            }
+        }
+
+        /// <summary>
+        /// Sends TCM_ADJUSTRECT, which Windows sends to size the tab buttons, and gives back the answer.
+        /// </summary>
+        private static IntPtr AdjustRect(Control control)
+        {
+            object[] message = { Message.Create(control.Handle, 0x1328, IntPtr.Zero, IntPtr.Zero) };
+            control.GetType().GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, message);
+            return ((Message)message[0]).Result;
         }
 
         [Test]

@@ -142,6 +142,8 @@ namespace Toolbox
 
 			//Fill the control's client rectangle.
 			e.Graphics.FillRectangle(b, ClientRectangle);
+			b.Dispose();
+			base.OnPaint(e);
 		}
 
 		#endregion

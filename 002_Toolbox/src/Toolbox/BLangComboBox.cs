@@ -105,7 +105,7 @@ namespace Toolbox
 		public BLangComboBox()
 		{
 			DropDownStyle = ComboBoxStyle.DropDownList;
-			if (!DesignMode)
+			if (LicenseManager.UsageMode != LicenseUsageMode.Designtime)
 			{
 				Sorted = true;
 				InputLanguageCollection iLanguages = InputLanguage.InstalledInputLanguages;

@@ -35,7 +35,7 @@ namespace alrilio.galnoRo.Controls
 
         protected override void WndProc(ref Message m)
         {
-            if ((m.Msg == 0x1328) && (!this._tabButtonsVisible || !base.DesignMode))
+            if ((m.Msg == 0x1328) && (!this._tabButtonsVisible && !base.DesignMode))
             {
                 m.Result = (IntPtr)1;
             }

@@ -303,14 +303,17 @@ namespace Toolbox
             //need shadow?
             if (_shadowed)
             {
+                SolidBrush shadow = new SolidBrush(_shadowcolor);
                 e.Graphics.DrawString(base.Text, base.Font,
-                    new SolidBrush(_shadowcolor),
+                    shadow,
                     position.X + _shadowspacing.Width,
                     position.Y + _shadowspacing.Height);
+                shadow.Dispose();
             }
 
             //Draw the text.
             e.Graphics.DrawString(base.Text, base.Font, b, position);
+            b.Dispose();
         }
 
         #endregion

@@ -98,6 +98,8 @@ namespace Toolbox
             oFrm.lblVersion.Text = String.IsNullOrEmpty(version) ? GetVersion(owner).ToString() : version;
             oFrm.lblCopyright.Text = String.IsNullOrEmpty(copyright) ? GetCopyright(owner) : copyright;
             oFrm.ShowDialog(owner);
+            oFrm.picIcon.Image.Dispose();
+            oFrm.Dispose();
         }
 
         /// <summary>

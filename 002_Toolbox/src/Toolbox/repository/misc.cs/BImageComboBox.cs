@@ -159,7 +159,8 @@ namespace Toolbox
                 {
                     format.SetTabStops(0, oColumnWidths);
                 }
-                e.Graphics.DrawString(e.Text, e.Font, new SolidBrush(e.ForeColor), pText.X, pText.Y, format);
+                using (SolidBrush brush = new SolidBrush(e.ForeColor))
+                    e.Graphics.DrawString(e.Text, e.Font, brush, pText.X, pText.Y, format);
             }
             finally
             {

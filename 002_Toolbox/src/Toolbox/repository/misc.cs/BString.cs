@@ -96,7 +96,7 @@ namespace Toolbox
         {
             if (startIndex + length > str.Length)
                 length = str.Length - startIndex;
-            return str.Substring(startIndex, length);
+            return startIndex > str.Length ? string.Empty : str.Substring(startIndex, length);
         }
 
         /// <summary>
