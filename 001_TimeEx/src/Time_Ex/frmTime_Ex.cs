@@ -145,7 +145,7 @@ namespace Time_Ex
 
         private void cmbAlarmText_Leave(object sender, EventArgs e)
         {
-            if (cmbAlarmText.SelectedIndex == -1 && cmbAlarmText.Text.Trim().Length > 0 && cmbAlarmText.FindStringExact(cmbAlarmText.Text.Trim()) == -1)
+            if (cmbAlarmText.SelectedIndex == -1 && !Toolbox.BString.IsNullOrEmpty(cmbAlarmText.Text) && cmbAlarmText.FindStringExact(cmbAlarmText.Text.Trim()) == -1)
             {
                 string text = cmbAlarmText.Text.Trim();
                 if (Properties.Settings.Default.NewTextInquiry || MessageBox.Show(this, "Soll der Text\n\n\"" + text + "\"\n\nin der List gespeichert werden?", "Text hinzufügen", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.No)

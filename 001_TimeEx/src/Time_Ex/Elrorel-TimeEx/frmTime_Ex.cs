@@ -146,7 +146,7 @@ namespace Time_Ex
 
         private void cmbAlarmText_Leave(object sender, EventArgs e)
         {
-            if (cmbAlarmText.SelectedIndex == -1 && cmbAlarmText.Text.Trim().Length > 0 && cmbAlarmText.FindStringExact(cmbAlarmText.Text.Trim()) == -1)
+            if (cmbAlarmText.SelectedIndex == -1 && !Toolbox.BString.IsNullOrEmpty(cmbAlarmText.Text) && cmbAlarmText.FindStringExact(cmbAlarmText.Text.Trim()) == -1)
             {
                 string _AlarmText = cmbAlarmText.Text.Trim();
 
