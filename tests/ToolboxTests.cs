@@ -7,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using NUnit.Framework;
 using Toolbox;
-using alrilio.galnoRo.Controls;
 
 namespace Tests
 {

@@ -4,7 +4,6 @@ using System.Drawing.Drawing2D;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
-using alrilio.galnoRo.Controls;
 using Toolbox;
 
 [assembly: AssemblyTitle("Toolbox Beispiel")]

@@ -1,4 +1,4 @@
-namespace alrilio.galnoRo.Controls
+namespace Toolbox
 {
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
@@ -35,7 +35,7 @@ namespace alrilio.galnoRo.Controls
 
         protected override void WndProc(ref Message m)
         {
-            if ((m.Msg == 0x1328) && (!this._tabButtonsVisible && !base.DesignMode))
+            if ((m.Msg == TCM_ADJUSTRECT) && (!this._tabButtonsVisible && !base.DesignMode))
             {
                 m.Result = (IntPtr)1;
             }
