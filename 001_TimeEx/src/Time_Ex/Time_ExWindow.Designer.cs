@@ -267,7 +267,7 @@ namespace Time_Ex
             this.nfiTray.Icon = ((System.Drawing.Icon)(resources.GetObject("nfiTray.Icon")));
             this.nfiTray.Text = "Time_Ex";
             this.nfiTray.Visible = true;
-            this.nfiTray.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.niTray_MouseDoubleClick);
+            this.nfiTray.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.nfiTray_MouseDoubleClick);
             // 
             // cmsTray
             // 

@@ -16,7 +16,7 @@ namespace Time_Ex
 
             rbdIn.Checked = !Properties.Settings.Default.AtIn;
             rdbAt.Checked = Properties.Settings.Default.AtIn;
-            cmbAlarmText.Text = (string)Properties.Settings.Default.CurrentAlarmText;
+            cmbAlarmText.Text = Properties.Settings.Default.CurrentAlarmText;
 
             if (Properties.Settings.Default.AlarmList != null)
             {
@@ -38,8 +38,8 @@ namespace Time_Ex
             {
                 System.Collections.Specialized.StringCollection AlarmList = new System.Collections.Specialized.StringCollection();
 
-                foreach (var MenuItem in cmbAlarmText.Items)
-                    AlarmList.Add(((Alarm)MenuItem).GetString());
+                foreach (Alarm alarm in cmbAlarmText.Items)
+                    AlarmList.Add(alarm.GetString());
 
                 Properties.Settings.Default.AlarmList = AlarmList;
             }
@@ -65,17 +65,13 @@ namespace Time_Ex
 
             if (rdbAt.Checked)
             {
-                DateTime _Day = DateTime.Today;
-
-                _WakeTime = _Day
+                _WakeTime = DateTime.Today
                     .AddHours((double)nudHours.Value)
                     .AddMinutes((double)nudMinutes.Value);
             }
             else
             {
-                DateTime _Now = DateTime.Now;
-
-                _WakeTime = _Now.AddHours((double)nudHours.Value)
+                _WakeTime = DateTime.Now.AddHours((double)nudHours.Value)
                     .AddMinutes((double)nudMinutes.Value);
             }
 
@@ -139,8 +135,8 @@ namespace Time_Ex
 
             if (_Alarm != null && _Alarm.Aktiv)
             {
-                nudHours.Value = (decimal) _Alarm.Time.Hour;
-                nudMinutes.Value = (decimal) _Alarm.Time.Minute;
+                nudHours.Value = _Alarm.Time.Hour;
+                nudMinutes.Value = _Alarm.Time.Minute;
             }
         }
 
@@ -194,7 +190,7 @@ namespace Time_Ex
             _AlarmDialog.Dispose();
         }
 
-        private void niTray_MouseDoubleClick(object sender, MouseEventArgs e)
+        private void nfiTray_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
                 this.tsmMainWindow.PerformClick();

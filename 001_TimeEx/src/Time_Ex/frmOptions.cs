@@ -43,8 +43,7 @@ namespace Time_Ex
     {
       get
       {
-        List<string>
-             AlarmList = new List<string>();
+        List<string> AlarmList = new List<string>();
 
         // für jeden aktuellen Listeneintrag
         foreach (ListViewItem item in lsvAlarmTexts.Items)
@@ -87,14 +86,11 @@ namespace Time_Ex
       {
         // für jeden Eintrag
         List<string> allItems = new List<string>();
-        Alarm al;
-        foreach (Alarm pAlarm in _alarmList)
+        foreach (Alarm alarm in _alarmList)
         {
-          // Alarm übernehmen
-          al = pAlarm;
-          // und zur Liste hinzufügen
-          lsvAlarmTexts.Items.Add(new ListViewItem(new string[] { al.Text, al.GetTime() })).Checked = al.Aktiv;
-          allItems.Add(al.GetString());
+          // Alarm zur Liste hinzufügen
+          lsvAlarmTexts.Items.Add(new ListViewItem(new string[] { alarm.Text, alarm.GetTime() })).Checked = alarm.Aktiv;
+          allItems.Add(alarm.GetString());
         }
         // Alarmliste als Text vrsorgen für späteren Vergleich
         _alarmListText = string.Join("\t", allItems.ToArray());
@@ -274,11 +270,9 @@ namespace Time_Ex
       if (_alarmListText != CurrentAlarmList)
       {
         _alarmList.Clear();
-        Alarm al;
         foreach (ListViewItem item in lsvAlarmTexts.Items)
         {
-          al = new Alarm(item.Text, new Alarm.AlarmTime(item.SubItems[1].Text), item.Checked);
-          _alarmList.Add(al);
+          _alarmList.Add(new Alarm(item.Text, new Alarm.AlarmTime(item.SubItems[1].Text), item.Checked));
         }
       }
 

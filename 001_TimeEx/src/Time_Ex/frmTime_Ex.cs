@@ -41,12 +41,12 @@ namespace Time_Ex
             }
             else
             {
-                System.Collections.Specialized.StringCollection strings = new System.Collections.Specialized.StringCollection();
-                foreach (object obj in cmbAlarmText.Items)
+                System.Collections.Specialized.StringCollection alarmList = new System.Collections.Specialized.StringCollection();
+                foreach (Alarm alarm in cmbAlarmText.Items)
                 {
-                    strings.Add(((Alarm)obj).GetString());
+                    alarmList.Add(alarm.GetString());
                 }
-                Properties.Settings.Default.AlarmList = strings;
+                Properties.Settings.Default.AlarmList = alarmList;
                 if (Properties.Settings.Default.SaveWindowPos)
                 {
                     Properties.Settings.Default.WindowPosition = Location;
@@ -73,23 +73,23 @@ namespace Time_Ex
         {
             timAlarm.Enabled = false;
             timAlarm.Stop();
-            DateTime dateTime = DateTime.MinValue;
+            DateTime wakeTime = DateTime.MinValue;
             if (rdbAt.Checked)
             {
-                dateTime = DateTime.Today.AddHours((double)nudHours.Value).AddMinutes((double)nudMinutes.Value);
+                wakeTime = DateTime.Today.AddHours((double)nudHours.Value).AddMinutes((double)nudMinutes.Value);
             }
             else
             {
-                dateTime = DateTime.Now.AddHours((double)nudHours.Value).AddMinutes((double)nudMinutes.Value);
+                wakeTime = DateTime.Now.AddHours((double)nudHours.Value).AddMinutes((double)nudMinutes.Value);
             }
-            if (dateTime < DateTime.Now)
+            if (wakeTime < DateTime.Now)
             {
-                dateTime = dateTime.AddDays(1.0);
+                wakeTime = wakeTime.AddDays(1.0);
             }
-            stlCurrent.Text = dateTime.ToLongTimeString();
-            nfiTray.Text = string.Format("Time_Ex : {0:T}", dateTime);
-            TimeSpan timeSpan = dateTime - DateTime.Now;
-            timAlarm.Interval = (int)timeSpan.TotalMilliseconds;
+            stlCurrent.Text = wakeTime.ToLongTimeString();
+            nfiTray.Text = string.Format("Time_Ex : {0:T}", wakeTime);
+            TimeSpan interval = wakeTime - DateTime.Now;
+            timAlarm.Interval = (int)interval.TotalMilliseconds;
             timAlarm.Enabled = true;
             timAlarm.Start();
             this.Hide();
@@ -124,8 +124,8 @@ namespace Time_Ex
 
         private void menOptions_Click(object sender, EventArgs e)
         {
-            frmOptions frmOptions = new frmOptions(cmbAlarmText.Items);
-            frmOptions.ShowDialog(this);
+            frmOptions dlgOptions = new frmOptions(cmbAlarmText.Items);
+            dlgOptions.ShowDialog(this);
         }
 
         private void menHelpindex_Click(object sender, EventArgs e)
@@ -166,19 +166,19 @@ namespace Time_Ex
             nfiTray.Text = "Time_Ex";
             timAlarm.Enabled = false;
             timAlarm.Stop();
-            frmAlarm frmAlarm = new frmAlarm((int)nudCloseBell.Value, ckbBell.Checked);
-            frmAlarm.lblText.Text = cmbAlarmText.Text;
-            if (frmAlarm.ShowDialog(this) == DialogResult.OK && frmAlarm.ckbRepeat.Checked)
+            frmAlarm dlgAlarm = new frmAlarm((int)nudCloseBell.Value, ckbBell.Checked);
+            dlgAlarm.lblText.Text = cmbAlarmText.Text;
+            if (dlgAlarm.ShowDialog(this) == DialogResult.OK && dlgAlarm.ckbRepeat.Checked)
             {
-                DateTime dateTime = DateTime.Now.AddMinutes((double)frmAlarm.nudMinutes.Value);
-                stlCurrent.Text = dateTime.ToLongTimeString();
-                nfiTray.Text = string.Format("Time_Ex : {0:T}", dateTime);
-                TimeSpan timeSpan = dateTime - DateTime.Now;
-                timAlarm.Interval = (int)timeSpan.TotalMilliseconds;
+                DateTime wakeTime = DateTime.Now.AddMinutes((double)dlgAlarm.nudMinutes.Value);
+                stlCurrent.Text = wakeTime.ToLongTimeString();
+                nfiTray.Text = string.Format("Time_Ex : {0:T}", wakeTime);
+                TimeSpan interval = wakeTime - DateTime.Now;
+                timAlarm.Interval = (int)interval.TotalMilliseconds;
                 timAlarm.Enabled = true;
                 timAlarm.Start();
             }
-            frmAlarm.Dispose();
+            dlgAlarm.Dispose();
         }
 
         private void nfiTray_MouseDoubleClick(object sender, MouseEventArgs e)
