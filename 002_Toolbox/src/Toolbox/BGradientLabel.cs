@@ -225,48 +225,48 @@ namespace Toolbox
             Rectangle rectangle = ClientRectangle;
 
             //compute horizontal start position
-            float vertical_restrict = 0;
+            float horizontalStart = 0;
             switch (TextAlign)
             {
                 case ContentAlignment.TopCenter:
                 case ContentAlignment.MiddleCenter:
                 case ContentAlignment.BottomCenter:
-                    vertical_restrict = Convert.ToSingle((rectangle.Width - rectangle.Left - size.Width) * 0.5);
+                    horizontalStart = Convert.ToSingle((rectangle.Width - rectangle.Left - size.Width) * 0.5);
                     break;
                 case ContentAlignment.TopLeft:
                 case ContentAlignment.MiddleLeft:
                 case ContentAlignment.BottomLeft:
-                    vertical_restrict = rectangle.Left;
+                    horizontalStart = rectangle.Left;
                     break;
                 case ContentAlignment.TopRight:
                 case ContentAlignment.MiddleRight:
                 case ContentAlignment.BottomRight:
-                    vertical_restrict = rectangle.Width - rectangle.Left - size.Width;
+                    horizontalStart = rectangle.Width - rectangle.Left - size.Width;
                     break;
             }
 
             //compute vertical start position
-            float horizontal_restrict = 0;
+            float verticalStart = 0;
             switch (TextAlign)
             {
                 case ContentAlignment.TopLeft:
                 case ContentAlignment.TopCenter:
                 case ContentAlignment.TopRight:
-                    horizontal_restrict = rectangle.Top;
+                    verticalStart = rectangle.Top;
                     break;
                 case ContentAlignment.MiddleLeft:
                 case ContentAlignment.MiddleCenter:
                 case ContentAlignment.MiddleRight:
-                    horizontal_restrict = Convert.ToSingle((rectangle.Bottom - rectangle.Top - size.Height) * 0.5);
+                    verticalStart = Convert.ToSingle((rectangle.Bottom - rectangle.Top - size.Height) * 0.5);
                     break;
                 case ContentAlignment.BottomLeft:
                 case ContentAlignment.BottomCenter:
                 case ContentAlignment.BottomRight:
-                    horizontal_restrict = rectangle.Bottom - rectangle.Top - size.Height;
+                    verticalStart = rectangle.Bottom - rectangle.Top - size.Height;
                     break;
             }
 
-            return new PointF(vertical_restrict, horizontal_restrict);
+            return new PointF(horizontalStart, verticalStart);
         }
 
         #endregion

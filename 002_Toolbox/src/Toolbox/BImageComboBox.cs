@@ -164,7 +164,7 @@ namespace Toolbox
             }
             finally
             {
-                if (format != null) ((IDisposable)format).Dispose();
+                if (format != null) format.Dispose();
             }
         }
     }

@@ -137,7 +137,7 @@ namespace Toolbox
 		}
 
 		#endregion
-		#region ols
+		#region Overrides
 
 		protected override void OnControlAdded(ControlEventArgs e)
 		{
